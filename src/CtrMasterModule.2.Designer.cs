@@ -5,9 +5,7 @@ using System.Management;
 using System.Net.NetworkInformation;
 using System.Drawing;
 using LCM510;
-using ThoughtWorks.QRCode;
 using Newtonsoft.Json;
-using LCM510.Protocol;
 using log4net;
 
 namespace LCM510

@@ -7,7 +7,6 @@ using System.Net;
 using System.Security.Cryptography;
 
 using DevComponents.DotNetBar;
-using VELRETIXCommon;
 
 #endregion Using Directives
 namespace LCM510

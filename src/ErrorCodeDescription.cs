@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using SyvoRo_MySpace.General; 
 namespace LCM510
 {
     /// <summary>

@@ -10,10 +10,8 @@ using DevComponents.DotNetBar;
 using System.Linq;
 using System.Timers;
 
-using LCM510.CommandUtil;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Binary;//二进制序列化， 需要引用dll BinarySerialize
 
 namespace LCM510
 {

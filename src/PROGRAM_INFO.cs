@@ -5,7 +5,6 @@ using Newtonsoft.Json.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using SyvoRo_MySpace.General; 
 namespace LCM510
 {
     /// <summary>

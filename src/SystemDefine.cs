@@ -489,6 +489,7 @@ namespace LCM510
         Control_Mode = 1,//控制模式
         Diagnostics_Mode = 2,//系统诊断模式
         Debug_Mode = 3,//调试模式
+        Vision_Mode = 4,//视觉模式，本程序不进入此模式
         Demo_Mode = 99,//演示模式
     }
 

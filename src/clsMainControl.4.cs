@@ -4,22 +4,13 @@ using System.Windows.Forms;
 using System.Management;
 using System.Threading;
 using System.Net.Sockets;
-using LCM510.Resources;
-using LCM510.UserControl;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DevComponents.DotNetBar.Metro;
 using log4net.Config;
 using log4net;
-using LCM510.TCPUdp;
-using LCM510.Encryption;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Reader;
-using LCM510.Server;
 
 namespace LCM510
 {

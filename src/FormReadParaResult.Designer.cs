@@ -1,0 +1,7 @@
+namespace LCM510
+{
+    partial class FormReadParaResult
+    {
+        private System.ComponentModel.IContainer components = null;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LCM510
+{
+    partial class FormSelectLaser
+    {
+        private System.ComponentModel.IContainer components = null;
+    }
+}

@@ -1,0 +1,7 @@
+namespace LCM510
+{
+    partial class FormSetParaResult
+    {
+        private System.ComponentModel.IContainer components = null;
+    }
+}
