@@ -126,7 +126,7 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    public class TabControl : Control
+    public class TabControl : Control, System.ComponentModel.ISupportInitialize
     {
         private const int HeaderInset = 2;
         private readonly TabItemCollection tabs;
@@ -142,6 +142,10 @@ namespace DevComponents.DotNetBar
         }
 
         public event TabStrip.SelectedTabChangedEventHandler SelectedTabChanged;
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public TabItemCollection Tabs { get { return tabs; } }
 
