@@ -11,17 +11,28 @@ namespace LCM510.Tests
     /// The laser link (ConnectLaser, receive thread, parser, state poll, reconnect) against the laser stand-in, and the
     /// parser's refusals fed directly.
     /// </summary>
-    public class CommTests
+    public class CommTests : IDisposable
     {
         private readonly Laser laser;
+        private readonly bool bLinkBefore;
 
         /// <summary>A fresh link to the stand-in, as after a laser IP change: ReleaseComm, then ConnectLaser.</summary>
         public CommTests()
         {
             laser = TestApp.UseLaser();
+            bLinkBefore = clsMainControl.udpRecThread != null && clsMainControl.udpRecThread.IsAlive;
             new clsMainControl().ReleaseComm();
             clsMainControl.ConnectLaser();
             Assert.True(TestApp.WaitFor(() => clsMainControl.bCommState, 3000));
+        }
+
+        /// <summary>Leaves the link as found: running (the main window's) or stopped.</summary>
+        public void Dispose()
+        {
+            if (!bLinkBefore)
+            {
+                new clsMainControl().ReleaseComm();
+            }
         }
 
         private static void Send(byte cmd, byte[] data)
