@@ -58,6 +58,10 @@ namespace LCM510
         public static Dictionary<long, BIT_PARA_INFO> BitDataBuffer = new Dictionary<long, BIT_PARA_INFO>();
         public static Dictionary<long, BIT_PARA_INFO> AlarmBuffer = new Dictionary<long, BIT_PARA_INFO>();
         public static bool bRefreshAlarm;
+        /// <summary>
+        /// 参数表的全部键：表建好后不再增减，接收线程更新数值时也可安全遍历
+        /// </summary>
+        private static readonly List<int> paraKeys = new List<int>();
 
         private static void AddParaInfo(MODULE_ID moduleID, Enum id, string nameCH)
         {
@@ -74,7 +78,9 @@ namespace LCM510
             p.moduleID = moduleID;
             p.controlID = GetSingleReadBuffer((int)moduleID, controlID);
             p.numberFormatCount = p.dataType == DATA_TYPE.TYPE_FLOAT ? 3 : 0;
-            DataBuffer.Add(GetCompleteID(controlID, (int)moduleID), p);
+            int completeID = GetCompleteID(controlID, (int)moduleID);
+            DataBuffer.Add(completeID, p);
+            paraKeys.Add(completeID);
         }
 
         /// <summary>
@@ -370,12 +376,12 @@ namespace LCM510
         public static void InitReadAllPara()
         {
             List<byte[]> paraList = new List<byte[]>();
-            foreach (KeyValuePair<int, PARA_INFO> kvp in DataBuffer)
+            foreach (int completeID in paraKeys)
             {
-                MODULE_ID m = kvp.Value.moduleID;
-                if ((kvp.Key & 0xFF) < 0x80 && (m == MODULE_ID.MasterControl || m == MODULE_ID.QDMonitor || m == MODULE_ID.DeHumiditySelf))
+                PARA_INFO p = DataBuffer[completeID];
+                if ((completeID & 0xFF) < 0x80 && (p.moduleID == MODULE_ID.MasterControl || p.moduleID == MODULE_ID.QDMonitor || p.moduleID == MODULE_ID.DeHumiditySelf))
                 {
-                    paraList.Add(kvp.Value.controlID);
+                    paraList.Add(p.controlID);
                 }
             }
             InitReadParaList(paraList);

@@ -12,6 +12,7 @@ namespace LCM510
         public static void InitParaDictionary()
         {
             DataBuffer = new Dictionary<int, PARA_INFO>();
+            paraKeys.Clear();
             //主控
             AddParaInfo(MODULE_ID.MasterControl, MASTER_ID.SlaveControlOnline32L, "分控模块在线状态-低");
             AddParaInfo(MODULE_ID.MasterControl, MASTER_ID.SlaveControlOnline32H, "分控模块在线状态-高");

@@ -11,11 +11,24 @@ namespace LCM510.Tests
     /// <summary>
     /// Frames, short messages, captions, licence cipher and the parameter core, through clsMainControl as the pages call it.
     /// </summary>
-    public class CoreTests
+    public class CoreTests : IDisposable
     {
+        private readonly bool bLinkBefore;
+
+        /// <summary>The tables as Main builds them, with no link running: these tests play the laser's replies themselves.</summary>
         public CoreTests()
         {
             TestApp.Init();
+            bLinkBefore = clsMainControl.udpRecThread != null && clsMainControl.udpRecThread.IsAlive;
+            new clsMainControl().ReleaseComm();
+        }
+
+        public void Dispose()
+        {
+            if (bLinkBefore)
+            {
+                clsMainControl.ConnectLaser();
+            }
         }
 
         /// <summary>Gives a parameter a good reading, as the receive side records one.</summary>
