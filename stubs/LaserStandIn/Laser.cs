@@ -137,6 +137,8 @@ namespace LaserStandIn
         // ---- parameter table ----
         public static uint Key(int module, int controlID) { return (uint)((controlID >> 16 & 0xFF) << 24 | (module & 0xFF) << 16 | (controlID & 0xFFFF)); }
         public static bool Knows(int module) { return Array.IndexOf(Modules, module) >= 0; }
+        /// <summary>Keys (as Key gives them) answered NoPara although their module is known: lets a test make a read or set fail.</summary>
+        public readonly HashSet<uint> Unknown = new HashSet<uint>();
         public uint GetRaw(int module, int controlID) { lock (Sync) { Refresh(); return Raw(module, controlID); } }
         public void SetRaw(int module, int controlID, uint value) { lock (Sync) para[Key(module, controlID)] = value; }
         public float GetFloat(int module, int controlID) { return ToF(GetRaw(module, controlID)); }
@@ -213,7 +215,7 @@ namespace LaserStandIn
                     Refresh();
                     for (int i = 0; i + 4 <= p.Length; i += 4)
                     {
-                        bool known = Knows(p[i + 1]);
+                        bool known = Knows(p[i + 1]) && !Unknown.Contains(Wire.U32(p, i));
                         uint v = 0;
                         if (known) para.TryGetValue(Wire.U32(p, i), out v);
                         o.Add((byte)((known ? 0x00 : 0x10) | p[i] & 0x0F)); o.Add(p[i + 1]); o.Add(p[i + 2]); o.Add(p[i + 3]);
@@ -223,7 +225,7 @@ namespace LaserStandIn
                 case 0x32: case 0x33: // set parameters (with / without password): N x [address, value BE], echoed
                     for (int i = 0; i + 8 <= p.Length; i += 8)
                     {
-                        bool known = Knows(p[i + 1]);
+                        bool known = Knows(p[i + 1]) && !Unknown.Contains(Wire.U32(p, i));
                         if (known) para[Wire.U32(p, i)] = Wire.U32(p, i + 4);
                         o.Add((byte)((known ? 0x00 : 0x10) | p[i] & 0x0F));
                         for (int j = 1; j < 8; j++) o.Add(p[i + j]);
