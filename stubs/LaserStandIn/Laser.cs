@@ -153,6 +153,8 @@ namespace LaserStandIn
         void MF(int controlID, float v) { M(controlID, FromF(v)); }
         void S(int module, int type, int hi, int lo, uint v) { para[(uint)(type << 24 | module << 16 | hi << 8 | lo)] = v; }
         void SF(int module, int hi, int lo, float v) { S(module, 6, hi, lo, FromF(v)); }
+        /// <summary>Four ASCII characters as a value, first character in the high byte (supplier codes).</summary>
+        static uint Ascii(string s) { return (uint)(s[0] << 24 | s[1] << 16 | s[2] << 8 | s[3]); }
         static float ToF(uint v) { return BitConverter.ToSingle(BitConverter.GetBytes(v), 0); }
         static uint FromF(float f) { return BitConverter.ToUInt32(BitConverter.GetBytes(f), 0); }
         bool Bit1(int bit) { return (Raw(Master, State1Id) >> bit & 1) != 0; }
@@ -374,14 +376,14 @@ namespace LaserStandIn
             for (int u = 1; u <= 4; u++) // ACDC units
             {
                 int h = 0xA0 + u;
-                S(32, 7, h, 0x81, 1u | 2u | 4u | 1u << 14); S(32, 4, h, 0x87, 101); S(32, 4, h, 0xAC, 1);
+                S(32, 7, h, 0x81, 1u | 2u | 4u | 1u << 14); S(32, 4, h, 0x87, 101); S(32, 4, h, 0xAC, Ascii("AC0" + u));
                 SF(32, h, 0xA0, 380.5f); SF(32, h, 0xA1, 381.2f); SF(32, h, 0xA2, 379.8f); SF(32, h, 0xA3, 54f);
                 SF(32, h, 0xA4, 12.3f); SF(32, h, 0xA5, 35f); SF(32, h, 0x01, 54f);
             }
             for (int u = 1; u <= 12; u++) // DCDC units
             {
                 int h = 0x80 + u;
-                S(32, 7, h, 0xA3, 1u | 1u << 7); S(32, 4, h, 0xAC, 1);
+                S(32, 7, h, 0xA3, 1u | 1u << 7); S(32, 4, h, 0xAC, Ascii("DC" + u.ToString("D2")));
                 SF(32, h, 0xA4, 54f); SF(32, h, 0xA5, 36f); SF(32, h, 0xA6, 8.5f); SF(32, h, 0xA7, 36f); SF(32, h, 0xA8, 33f);
                 SF(32, h, 0x01, 36f); SF(32, h, 0x02, 40f);
             }
