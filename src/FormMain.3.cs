@@ -176,7 +176,7 @@ namespace LCM510
             UpdateOrderList();
 
             //软件版本
-            lblSoftwareVersionValue.Text = Application.ProductVersion;
+            lblSoftwareVersionValue.Text = typeof(FormMain).Assembly.GetName().Version.ToString();
 
             //连接激光器，控制页面与顶部状态栏在激光器报告类型后由定时器创建
             clsMainControl.ConnectLaser();
