@@ -81,7 +81,7 @@ namespace LCM510.Tests
         }
 
         /// <summary>Acts on a dialog from its own message loop (so that a message box it opens is seen and closed), then
-        /// closes it if it is still open.</summary>
+        /// closes it if it is still open. Its buttons are clicked through their handlers.</summary>
         private static bool Later(Form d, Action act)
         {
             d.BeginInvoke((Action)(() =>
@@ -235,13 +235,13 @@ namespace LCM510.Tests
             List<string> seen = Click("pbSelectLaser_Click", d => d is FormSelectLaser && Later(d, () =>
             {
                 TestApp.Get<TextBox>(d, "tbIP").Text = "127.0.0.300";
-                Dialogs.Press(d, "btnOK");
+                TestApp.Click(d, "btnOK_Click");
             }));
             Assert.Equal(new[] { "FormSelectLaser", T(TITLE_NAME.SelectLaser_Msg_FormatError) }, seen);
             Assert.Equal("127.0.0.1", clsMainControl.sLaserIP);
 
             System.Threading.Thread before = clsMainControl.udpRecThread;
-            Click("pbSelectLaser_Click", d => d is FormSelectLaser && Dialogs.Press(d, "btnOK"));
+            Click("pbSelectLaser_Click", d => d is FormSelectLaser && Later(d, () => TestApp.Click(d, "btnOK_Click")));
             Assert.NotSame(before, clsMainControl.udpRecThread);
             Assert.True(TestApp.WaitFor(() => clsMainControl.bCommState && clsMainControl.udpRecThread.IsAlive));
         }
@@ -253,7 +253,7 @@ namespace LCM510.Tests
             {
                 TestApp.Get<ComboBox>(d, "cbxMode").SelectedIndex = (int)MODE.Diagnostics_Mode;
                 TestApp.Get<TextBox>(d, "tbPassword").Text = password;
-                Dialogs.Press(d, "btnSet");
+                TestApp.Click(d, "btnSet_Click");
             });
             try
             {
@@ -272,12 +272,11 @@ namespace LCM510.Tests
         [Fact]
         public void LanguageChangeRelabelsTheWindow()
         {
-            Func<int, Func<Form, bool>> choose = index => d =>
+            Func<int, Func<Form, bool>> choose = index => d => d is FormLanguage && Later(d, () =>
             {
-                if (!(d is FormLanguage)) return false;
                 TestApp.Get<ComboBox>(d, "cbxLanguage").SelectedIndex = index;
-                return Dialogs.Press(d, "btnOK");
-            };
+                TestApp.Click(d, "btnOK_Click");
+            });
             try
             {
                 Click("pbSelectLanguage_Click", choose((int)LANGUAGE.EN));
@@ -314,7 +313,7 @@ namespace LCM510.Tests
             List<string> seen = Click("pbLicense_Click", d => d is FormLicense && Later(d, () =>
             {
                 TestApp.Get<TextBox>(d, "tbLaserLockPassword").Text = "0123456789ABCDEF";
-                Dialogs.Press(d, "btnLockLaser");
+                TestApp.Click(d, "btnLockLaser_Click");
             }));
             Assert.Equal(new[] { "FormLicense", T(TITLE_NAME.License_Msg_Failure) }, seen);
         }
