@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,14 +12,6 @@ namespace LCM510.Tests
     public class DialogTests
     {
         private const int ACDC = 32, OutputVoltage1 = 434433;
-
-        /// <summary>Presses a dialog button once the Dialogs tick has returned: Mono does not tick a timer again while its
-        /// Tick runs, and OK opens a message box that the next tick must close.</summary>
-        private static bool Press(Form f, string button)
-        {
-            f.BeginInvoke((Action)(() => Dialogs.Press(f, button)));
-            return true;
-        }
 
         private static string[] Rows(Form f, string listView)
         {
@@ -37,7 +28,7 @@ namespace LCM510.Tests
             string[] detail = null;
             clsMainControl.bWritePara = false;
             tb.Text = "51.5";
-            using (Dialogs d = new Dialogs(f => f is FormSetParaDetail && (detail = Rows(f, "lvSetParaDetail")) != null && Press(f, "btnOK")))
+            using (Dialogs d = new Dialogs(f => f is FormSetParaDetail && (detail = Rows(f, "lvSetParaDetail")) != null && Dialogs.Press(f, "btnOK")))
             {
                 TestApp.Click(page, "btnSetPowerPara_Click");
                 Assert.Equal(new[] { "FormSetParaDetail", clsMainControl.GetTitleName(TITLE_NAME.SetParaDetail_Msg_Success) }, d.Seen);
@@ -66,7 +57,7 @@ namespace LCM510.Tests
             try
             {
                 TestApp.Get<TextBox>(page, "tbACDCOutputVoltage1").Text = "47.5";
-                using (Dialogs d = new Dialogs(f => f is FormSetParaDetail ? Press(f, "btnOK") : f is FormSetParaResult && (result = Rows(f, "lvSetParaResult")) == null))
+                using (Dialogs d = new Dialogs(f => f is FormSetParaDetail ? Dialogs.Press(f, "btnOK") : f is FormSetParaResult && (result = Rows(f, "lvSetParaResult")) == null))
                 {
                     TestApp.Click(page, "btnSetPowerPara_Click");
                     Assert.Equal(new[] { "FormSetParaDetail", "FormSetParaResult" }, d.Seen);
@@ -110,7 +101,7 @@ namespace LCM510.Tests
             CtrACDCModule page = clsMainControl.ctrACDCModule;
             float before = TestApp.Laser.GetFloat(ACDC, OutputVoltage1);
             TestApp.Get<TextBox>(page, "tbACDCOutputVoltage1").Text = (before + 1).ToString();
-            using (Dialogs d = new Dialogs(f => f is FormSetParaDetail && Press(f, "btnCancel")))
+            using (Dialogs d = new Dialogs(f => f is FormSetParaDetail && Dialogs.Press(f, "btnCancel")))
             {
                 TestApp.Click(page, "btnSetPowerPara_Click");
                 Assert.Equal(new[] { "FormSetParaDetail" }, d.Seen);
@@ -128,7 +119,7 @@ namespace LCM510.Tests
             clsMainControl.ReadPara();
             Assert.True(TestApp.WaitFor(clsMainControl.CheckReadParaResult));
             clsMainControl.bEnableEmission = true;
-            using (Dialogs d = new Dialogs(f => f is FormAlarm && Press(f, "btnNo")))
+            using (Dialogs d = new Dialogs(f => f is FormAlarm && Dialogs.Press(f, "btnNo")))
             {
                 TestApp.Click(clsMainControl.ctrMainControl510, "btnEmissionOn_Click");
                 Assert.Equal(new[] { "FormAlarm" }, d.Seen);

@@ -138,10 +138,13 @@ namespace LCM510.Tests
             return text == null ? null : (string)text.GetValue(f);
         }
 
-        /// <summary>Clicks the named button of a dialog; true so that it can end a handler.</summary>
+        /// <summary>Clicks the named button of a dialog once the handler has returned (Mono does not tick a timer again
+        /// while its Tick runs, so a click that opens a message box must not run inside it); true so that it can end a
+        /// handler.</summary>
         public static bool Press(Form f, string button)
         {
-            ((Button)f.Controls.Find(button, true).Single()).PerformClick();
+            Button b = (Button)f.Controls.Find(button, true).Single();
+            f.BeginInvoke(new Action(b.PerformClick));
             return true;
         }
 
