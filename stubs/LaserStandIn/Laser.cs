@@ -137,6 +137,8 @@ namespace LaserStandIn
         // ---- parameter table ----
         public static uint Key(int module, int controlID) { return (uint)((controlID >> 16 & 0xFF) << 24 | (module & 0xFF) << 16 | (controlID & 0xFFFF)); }
         public static bool Knows(int module) { return Array.IndexOf(Modules, module) >= 0; }
+        /// <summary>Keys (as Key gives them) answered NoPara although their module is known: lets a test make a read or set fail.</summary>
+        public readonly HashSet<uint> Unknown = new HashSet<uint>();
         public uint GetRaw(int module, int controlID) { lock (Sync) { Refresh(); return Raw(module, controlID); } }
         public void SetRaw(int module, int controlID, uint value) { lock (Sync) para[Key(module, controlID)] = value; }
         public float GetFloat(int module, int controlID) { return ToF(GetRaw(module, controlID)); }
@@ -153,6 +155,8 @@ namespace LaserStandIn
         void MF(int controlID, float v) { M(controlID, FromF(v)); }
         void S(int module, int type, int hi, int lo, uint v) { para[(uint)(type << 24 | module << 16 | hi << 8 | lo)] = v; }
         void SF(int module, int hi, int lo, float v) { S(module, 6, hi, lo, FromF(v)); }
+        /// <summary>Four ASCII characters as a value, first character in the high byte (supplier codes).</summary>
+        static uint Ascii(string s) { return (uint)(s[0] << 24 | s[1] << 16 | s[2] << 8 | s[3]); }
         static float ToF(uint v) { return BitConverter.ToSingle(BitConverter.GetBytes(v), 0); }
         static uint FromF(float f) { return BitConverter.ToUInt32(BitConverter.GetBytes(f), 0); }
         bool Bit1(int bit) { return (Raw(Master, State1Id) >> bit & 1) != 0; }
@@ -213,7 +217,7 @@ namespace LaserStandIn
                     Refresh();
                     for (int i = 0; i + 4 <= p.Length; i += 4)
                     {
-                        bool known = Knows(p[i + 1]);
+                        bool known = Knows(p[i + 1]) && !Unknown.Contains(Wire.U32(p, i));
                         uint v = 0;
                         if (known) para.TryGetValue(Wire.U32(p, i), out v);
                         o.Add((byte)((known ? 0x00 : 0x10) | p[i] & 0x0F)); o.Add(p[i + 1]); o.Add(p[i + 2]); o.Add(p[i + 3]);
@@ -223,7 +227,7 @@ namespace LaserStandIn
                 case 0x32: case 0x33: // set parameters (with / without password): N x [address, value BE], echoed
                     for (int i = 0; i + 8 <= p.Length; i += 8)
                     {
-                        bool known = Knows(p[i + 1]);
+                        bool known = Knows(p[i + 1]) && !Unknown.Contains(Wire.U32(p, i));
                         if (known) para[Wire.U32(p, i)] = Wire.U32(p, i + 4);
                         o.Add((byte)((known ? 0x00 : 0x10) | p[i] & 0x0F));
                         for (int j = 1; j < 8; j++) o.Add(p[i + j]);
@@ -374,14 +378,14 @@ namespace LaserStandIn
             for (int u = 1; u <= 4; u++) // ACDC units
             {
                 int h = 0xA0 + u;
-                S(32, 7, h, 0x81, 1u | 2u | 4u | 1u << 14); S(32, 4, h, 0x87, 101); S(32, 4, h, 0xAC, 1);
+                S(32, 7, h, 0x81, 1u | 2u | 4u | 1u << 14); S(32, 4, h, 0x87, 101); S(32, 4, h, 0xAC, Ascii("AC0" + u));
                 SF(32, h, 0xA0, 380.5f); SF(32, h, 0xA1, 381.2f); SF(32, h, 0xA2, 379.8f); SF(32, h, 0xA3, 54f);
                 SF(32, h, 0xA4, 12.3f); SF(32, h, 0xA5, 35f); SF(32, h, 0x01, 54f);
             }
             for (int u = 1; u <= 12; u++) // DCDC units
             {
                 int h = 0x80 + u;
-                S(32, 7, h, 0xA3, 1u | 1u << 7); S(32, 4, h, 0xAC, 1);
+                S(32, 7, h, 0xA3, 1u | 1u << 7); S(32, 4, h, 0xAC, Ascii("DC" + u.ToString("D2")));
                 SF(32, h, 0xA4, 54f); SF(32, h, 0xA5, 36f); SF(32, h, 0xA6, 8.5f); SF(32, h, 0xA7, 36f); SF(32, h, 0xA8, 33f);
                 SF(32, h, 0x01, 36f); SF(32, h, 0x02, 40f);
             }
