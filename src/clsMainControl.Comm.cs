@@ -811,15 +811,18 @@ namespace LCM510
         private static void ReadStateWorkThread()
         {
             bUpdateReadStateList = false;
-            List<byte[]> stateList = GetReadStateList(autoReadType);
+            AUTO_READ_TYPE stateListType = autoReadType;
+            List<byte[]> stateList = GetReadStateList(stateListType);
             while (true)
             {
                 try
                 {
-                    if (bUpdateReadStateList)
+                    //主控模块的子页面切换只改autoReadType(不置bUpdateReadStateList)，类型变化时也重建读取列表
+                    if (bUpdateReadStateList || stateListType != autoReadType)
                     {
                         bUpdateReadStateList = false;
-                        stateList = GetReadStateList(autoReadType);
+                        stateListType = autoReadType;
+                        stateList = GetReadStateList(stateListType);
                     }
                     List<byte[]> sendList = new List<byte[]>(stateList);
                     //QD监控、干燥机使能时读取其告警字
