@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using LaserStandIn;
 using Xunit;
@@ -356,13 +355,10 @@ namespace LCM510.Tests
                     File.Copy(f, to);
                 }
                 Directory.CreateDirectory(Path.Combine(Root, clsMainControl.sLaserParaDir));
-                using (TcpClient probe = new TcpClient())
-                {
-                    TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-                    l.Start();
-                    Port = ((IPEndPoint)l.LocalEndpoint).Port;
-                    l.Stop();
-                }
+                TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                Port = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
                 process = Process.Start(new ProcessStartInfo("/usr/bin/python3",
                     "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -u " + clsMainControl.sFtpUserName + " -P " + clsMainControl.sFtpPassword + " -d " + Root + " -w")
                 { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
