@@ -1,5 +1,6 @@
 // Command line of the stand-in for the CS510/CS520 fiber laser (UDP) and its power meter (serial):
-//   mono LaserStandIn.exe [--ip 127.0.0.1] [--port 5010] [--type 510|520] [--meter COM7] [--dir .] [--password 1234]
+//   mono LaserStandIn.exe [--ip 127.0.0.1] [--port 5010] [--type 510|520] [--meter COM7] [--dir .] [--password 1234] [--rem 1]
+//   --rem 1 starts in REM mode (State1 bit 21, the laser under remote control), which enables the AD/external switches.
 // Prints "LaserStandIn <type> on <ip>:<port>" once it answers, then runs until it is killed.
 using System;
 using System.Threading;
@@ -11,6 +12,7 @@ namespace LaserStandIn
         static int Main(string[] args)
         {
             string ip = "127.0.0.1", type = "510", meterName = null, dir = ".", password = null;
+            bool rem = false;
             int port = 5010;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
@@ -23,6 +25,7 @@ namespace LaserStandIn
                     case "--meter": meterName = v; break;
                     case "--dir": dir = v; break;
                     case "--password": password = v; break;
+                    case "--rem": rem = v == "1"; break;
                     default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
                 }
             }
@@ -30,6 +33,7 @@ namespace LaserStandIn
 
             Laser laser = new Laser(ip, port, type);
             if (password != null) laser.Password = HexPassword(password);
+            if (rem) laser.SetBit(Laser.Master, Laser.State1Id, 21, true);
             Meter meter = meterName == null ? null : new Meter(dir, meterName, () => laser.OpticalOutput);
             laser.Start();
             if (meter != null) meter.Start();
