@@ -25,15 +25,22 @@ namespace LCM510.Tests
             if (laser != null) laser.State1 = state1Before;
         }
 
-        /// <summary>The page FormMain shows for a stand-in of that type, in Control mode, its tick having run once.</summary>
+        /// <summary>
+        /// The page FormMain shows on its Control tab for a stand-in of that type, in Control mode, once its switches show
+        /// the laser's state.
+        /// </summary>
         private T Page<T>(string type) where T : UserControl
         {
-            TestApp.Main(type);
+            FormMain form = TestApp.Main(type);
             laser = TestApp.Laser;
             state1Before = laser.State1;
             clsMainControl.mode = MODE.Control_Mode;
+            TestApp.Get<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab = TestApp.Get<DevComponents.DotNetBar.TabItem>(form, "tabItemControl");
             T page = (T)(type == "520" ? (UserControl)clsMainControl.ctrMainControl520 : clsMainControl.ctrMainControl510);
-            Assert.True(TestApp.WaitFor(() => Get<TextBox>(page, "tbLaserWaterFlow").Text != "-"));
+            string[] switches = { "btnMainPower", "btnAimingBeam", "btnLinear", "btnADModule", "btnExternalControlEnable", "btnExternalControlGuideLaser" };
+            int[] bits = { 11, 8, 5, 4, 18, 27 };
+            Assert.True(TestApp.WaitFor(() => Get<TextBox>(page, "tbLaserWaterFlow").Text != "-"
+                && Enumerable.Range(0, bits.Length).All(i => Get<myButtonCheck>(page, switches[i]).Checked == laser.GetBit(Master, State1, bits[i]))));
             return page;
         }
 
@@ -184,7 +191,7 @@ namespace LCM510.Tests
             PictureBox lamp = Get<PictureBox>(page, "pbProgramMode");
 
             TestApp.Click(page, "btnReadProgramID_Click");
-            Assert.Equal(new[] { "1", "2" }, ids.Items.Cast<string>());
+            Assert.Equal(Enumerable.Range(1, 100).Where(i => laser.Programs[i].Count > 0).Select(i => i.ToString()), ids.Items.Cast<string>());
             ids.SelectedItem = "2";
             using (new Dialogs())
             {
@@ -231,7 +238,7 @@ namespace LCM510.Tests
         }
 
         [Fact]
-        public void Cs520RingChannelSetAndReadBack()
+        public void Cs520RingChannelAndEmission()
         {
             CtrMainControl520 page = Page<CtrMainControl520>("520");
             TextBox percent = Get<TextBox>(page, "tbControlPowerPercentRing"), freq = Get<TextBox>(page, "tbControlFrequencyRing"),
@@ -247,6 +254,14 @@ namespace LCM510.Tests
             percent.Text = freq.Text = width.Text = "";
             TestApp.Click(page, "btnReadPowerParaRing_Click");
             Assert.Equal(new[] { "60", "2000", "0.5" }, new[] { percent.Text, freq.Text, width.Text });
+
+            using (new Dialogs(f => f is FormAlarm && Dialogs.Press(f, "btnYes")))
+            {
+                TestApp.Click(page, "btnEmissionOn_Click");
+            }
+            Assert.True(laser.GetBit(Master, State1, 15));
+            TestApp.Click(page, "btnEmissionOff_Click");
+            Assert.False(laser.GetBit(Master, State1, 15));
         }
     }
 }
