@@ -221,6 +221,7 @@ namespace LCM510.Tests
             CtrMainControl510 page = Page<CtrMainControl510>("510");
             try
             {
+                laser.SetBit(Master, Laser.State1Id, 11, false); // main power off: the power-on time stands still
                 laser.SetBit(Master, State2, 0, true);  // emergency stop
                 laser.SetBit(Master, State2, 10, false); // interlock logic broken
                 laser.SetRaw(Master, 0x400A3, 3725);    // total power-on time, s
