@@ -35,7 +35,7 @@ namespace LCM510.Tests
             laser = TestApp.Laser;
             state1Before = laser.State1;
             clsMainControl.mode = MODE.Control_Mode;
-            TestApp.Get<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab = TestApp.Get<DevComponents.DotNetBar.TabItem>(form, "tabItemControl");
+            TestApp.SelectTab(form, "tabControl", "tabItemControl");
             T page = (T)(type == "520" ? (UserControl)clsMainControl.ctrMainControl520 : clsMainControl.ctrMainControl510);
             string[] switches = { "btnMainPower", "btnAimingBeam", "btnLinear", "btnADModule", "btnExternalControlEnable", "btnExternalControlGuideLaser" };
             int[] bits = { 11, 8, 5, 4, 18, 27 };

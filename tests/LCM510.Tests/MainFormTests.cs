@@ -50,7 +50,7 @@ namespace LCM510.Tests
             clsMainControl.bShowProgram = true;
             DevComponents.DotNetBar.TabItem tab = Get<DevComponents.DotNetBar.TabItem>("tabItemProgram");
             Assert.True(TestApp.WaitFor(() => tab.Visible));
-            Get<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTab = tab;
+            TestApp.SelectTab(f, "tabControl", "tabItemProgram");
             using (new Dialogs())
             {
                 f.GetType().GetMethod("pProcess_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)

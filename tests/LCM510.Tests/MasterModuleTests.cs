@@ -71,7 +71,7 @@ namespace LCM510.Tests
 
         private void SelectTab(string tabItem)
         {
-            C<DevComponents.DotNetBar.TabControl>("tabControlMaster").SelectedTab = C<DevComponents.DotNetBar.TabItem>(tabItem);
+            TestApp.SelectTab(page, "tabControlMaster", tabItem);
         }
 
         /// <summary>Types a path into a file dialog and presses its Save/Open button.</summary>

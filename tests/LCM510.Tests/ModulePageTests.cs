@@ -34,7 +34,7 @@ namespace LCM510.Tests
         {
             TabItem tab = TestApp.Get<TabItem>(form, tabItem);
             TestApp.WaitFor(() => tab.Visible, 2000);
-            TestApp.Get<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab = tab;
+            TestApp.SelectTab(form, "tabControl", tabItem);
         }
 
         private static T Ctl<T>(object page, string name) where T : Control
@@ -47,16 +47,6 @@ namespace LCM510.Tests
             return Ctl<PictureBox>(page, pb).Image == lit;
         }
 
-        /// <summary>
-        /// Clicks a dialog's button once the dialog's own loop runs (a click made inside the Dialogs timer would leave
-        /// the message box that the click opens to nobody: Mono does not re-enter a busy timer).
-        /// </summary>
-        private static bool PressLater(Form f, string button)
-        {
-            f.BeginInvoke((Action)(() => Dialogs.Press(f, button)));
-            return true;
-        }
-
         /// <summary>Clicks one of a page's switches (its myBtn_Click toggles it).</summary>
         private static void Toggle(object page, string name)
         {
@@ -67,7 +57,7 @@ namespace LCM510.Tests
         /// <summary>Clicks a page's Set button and confirms the parameter detail dialog.</summary>
         private static void ClickSet(object page, string handler)
         {
-            using (Dialogs d = new Dialogs(f => f is FormSetParaDetail && PressLater(f, "btnOK")))
+            using (Dialogs d = new Dialogs(f => f is FormSetParaDetail && Dialogs.Press(f, "btnOK")))
             {
                 TestApp.Click(page, handler);
                 Assert.Contains("FormSetParaDetail", d.Seen);
@@ -225,7 +215,7 @@ namespace LCM510.Tests
             laser.SetFloat(62, 0x6011D, 0.996f);
             try
             {
-                using (Dialogs d = new Dialogs(f => f is FormPowerCalAlarm && PressLater(f, "btnYes")))
+                using (Dialogs d = new Dialogs(f => f is FormPowerCalAlarm && Dialogs.Press(f, "btnYes")))
                 {
                     TestApp.Click(page, "btnStart_Click");
                     Assert.True(TestApp.WaitFor(() => page.powerList.Exists(p => p.iRecPower >= 1990), 5000));

@@ -92,6 +92,17 @@ namespace LCM510.Tests
                 .Invoke(target, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Selects a tab as a click on its header does, then runs the owner's tab-change handler even when the tab was
+        /// already selected, so the state poll reads what the shown page needs whatever an earlier test left.
+        /// </summary>
+        public static void SelectTab(object owner, string tabControl, string tabItem)
+        {
+            Get<DevComponents.DotNetBar.TabControl>(owner, tabControl).SelectedTab = Get<DevComponents.DotNetBar.TabItem>(owner, tabItem);
+            owner.GetType().GetMethod(tabControl + "_SelectedTabChanged", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(owner, new object[] { null, null });
+        }
+
         /// <summary>A private field (usually a control) of a page or form.</summary>
         public static T Get<T>(object target, string field)
         {
