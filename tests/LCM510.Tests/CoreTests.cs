@@ -269,11 +269,21 @@ namespace LCM510.Tests
                     clsMainControl.iMaxDataSize = 2;
                     clsMainControl.InitReadParaList(new List<byte[]> { clsMainControl.GetSingleReadBuffer(62, 0x70081), clsMainControl.GetSingleReadBuffer(62, 0x40004), clsMainControl.GetSingleReadBuffer(54, 0x70081) });
                     clsMainControl.ReadPara();
-                    laser.Client.ReceiveTimeout = 2000;
+                    // Other senders (a ReadInfo thread of an earlier test) may share the socket: look for this list's frames.
+                    List<string> frames = new List<string>();
+                    laser.Client.ReceiveTimeout = 500;
                     IPEndPoint from = null;
-                    Assert.Equal("FEFEFE68000131000008073E0081043E0004C7B055\r", Encoding.ASCII.GetString(laser.Receive(ref from)));
-                    byte[] second = clsMainControl.HexStrToBytes(Encoding.ASCII.GetString(laser.Receive(ref from)));
-                    Assert.Equal(new byte[] { 0x31, 0, 0, 4, 7, 54, 0, 0x81 }, second.Skip(6).Take(8).ToArray());
+                    try
+                    {
+                        while (frames.Count < 50) frames.Add(Encoding.ASCII.GetString(laser.Receive(ref from)));
+                    }
+                    catch (SocketException)
+                    {
+                    }
+                    byte[] last = clsMainControl.GetSingleReadBuffer(54, 0x70081);
+                    int first = frames.IndexOf("FEFEFE68000131000008073E0081043E0004C7B055\r");
+                    Assert.True(first >= 0);
+                    Assert.True(frames.IndexOf(clsMainControl.GetSendComm(1, 0x31, last, last.Length)) > first);
                 }
                 finally
                 {

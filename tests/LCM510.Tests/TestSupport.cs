@@ -32,6 +32,14 @@ namespace LCM510.Tests
             clsMainControl.InitParaDictionary();
             clsMainControl.InitProgramList();
             clsMainControl.LoadSettings();
+            // The link's threads and sockets, the power meter's port and the stand-in stop before the test domain unloads.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                new clsMainControl().ReleaseComm();
+                clsMainControl.bAutoReadPower = false;
+                if (clsMainControl.spMeter != null) clsMainControl.spMeter.Close();
+                if (Laser != null) Laser.Dispose();
+            };
         }
 
         /// <summary>Starts a stand-in of the given type on the program's laser address (replacing one of another type).</summary>
