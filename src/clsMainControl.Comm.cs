@@ -323,6 +323,14 @@ namespace LCM510
             }
         }
 
+        /// <summary>
+        /// 应答项的参数键：首字节只取类型(低4位)，高4位为结果
+        /// </summary>
+        private static int GetRecCompleteID(byte[] data, int index)
+        {
+            return ((data[index] & 0x0F) << 24) | (data[index + 1] << 16) | (data[index + 2] << 8) | data[index + 3];
+        }
+
         private static uint GetRecUInt32(byte[] data, int index)
         {
             return ((uint)data[index] << 24) | ((uint)data[index + 1] << 16) | ((uint)data[index + 2] << 8) | data[index + 3];
@@ -353,7 +361,7 @@ namespace LCM510
                 case 0x31://读取参数：N×[结果|类型, 模块, 控制ID高, 控制ID低, 值(大端)]
                     for (int i = 0; i + 8 <= data.Length; i += 8)
                     {
-                        int completeID = ((data[i] & 0x0F) << 24) | (data[i + 1] << 16) | (data[i + 2] << 8) | data[i + 3];
+                        int completeID = GetRecCompleteID(data, i);
                         PARA_INFO p;
                         if (DataBuffer.TryGetValue(completeID, out p))
                         {
@@ -369,7 +377,7 @@ namespace LCM510
                 case 0x33://设置参数(无密码)
                     for (int i = 0; i + 8 <= data.Length; i += 8)
                     {
-                        int completeID = ((data[i] & 0x0F) << 24) | (data[i + 1] << 16) | (data[i + 2] << 8) | data[i + 3];
+                        int completeID = GetRecCompleteID(data, i);
                         PARA_INFO p;
                         if (DataBuffer.TryGetValue(completeID, out p))
                         {
@@ -834,16 +842,7 @@ namespace LCM510
                     {
                         AddReadState(sendList, MODULE_ID.DeHumiditySelf, 0x70082);
                     }
-                    for (int i = 0; i * iMaxDataSize < sendList.Count; i++)
-                    {
-                        if (i > 0)
-                        {
-                            Thread.Sleep(iReadParaTimeDelay);
-                        }
-                        byte[] sendBuff = GetMultiReadBuffer(sendList.Skip(i * iMaxDataSize).Take(iMaxDataSize).ToList());
-                        string sendString = GetSendComm((ushort)iCommAddress, (byte)PARA_TYPE.ReadMulti, sendBuff, sendBuff.Length);
-                        SendDataByClient(Encoding.UTF7.GetBytes(sendString));
-                    }
+                    SendParaFrames(sendList, PARA_TYPE.ReadMulti, GetMultiReadBuffer);
                     CheckCommState();
                 }
                 catch

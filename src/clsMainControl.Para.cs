@@ -392,15 +392,22 @@ namespace LCM510
         /// </summary>
         public static void ReadPara()
         {
-            List<byte[]> paraList = readParaList;
+            SendParaFrames(readParaList, PARA_TYPE.ReadMulti, GetMultiReadBuffer);
+        }
+
+        /// <summary>
+        /// 按iMaxDataSize分帧发送参数列表，帧间隔iReadParaTimeDelay
+        /// </summary>
+        private static void SendParaFrames(List<byte[]> paraList, PARA_TYPE paraType, Func<List<byte[]>, byte[]> getBuffer)
+        {
             for (int i = 0; i * iMaxDataSize < paraList.Count; i++)
             {
                 if (i > 0)
                 {
                     Thread.Sleep(iReadParaTimeDelay);
                 }
-                byte[] sendBuff = GetMultiReadBuffer(paraList.Skip(i * iMaxDataSize).Take(iMaxDataSize).ToList());
-                string sendString = GetSendComm((ushort)iCommAddress, (byte)PARA_TYPE.ReadMulti, sendBuff, sendBuff.Length);
+                byte[] sendBuff = getBuffer(paraList.Skip(i * iMaxDataSize).Take(iMaxDataSize).ToList());
+                string sendString = GetSendComm((ushort)iCommAddress, (byte)paraType, sendBuff, sendBuff.Length);
                 SendDataByClient(Encoding.UTF7.GetBytes(sendString));
             }
         }
@@ -669,17 +676,7 @@ namespace LCM510
         /// </summary>
         public static void SetNoPasswordPara()
         {
-            List<byte[]> paraList = setNoPasswordParaList;
-            for (int i = 0; i * iMaxDataSize < paraList.Count; i++)
-            {
-                if (i > 0)
-                {
-                    Thread.Sleep(iReadParaTimeDelay);
-                }
-                byte[] sendBuff = GetMultiWriteBuff(paraList.Skip(i * iMaxDataSize).Take(iMaxDataSize).ToList());
-                string sendString = GetSendComm((ushort)iCommAddress, (byte)PARA_TYPE.SetUnit, sendBuff, sendBuff.Length);
-                SendDataByClient(Encoding.UTF7.GetBytes(sendString));
-            }
+            SendParaFrames(setNoPasswordParaList, PARA_TYPE.SetUnit, GetMultiWriteBuff);
         }
 
         public static bool CheckSetNoPasswordParaResult()
