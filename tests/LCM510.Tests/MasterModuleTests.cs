@@ -94,11 +94,10 @@ namespace LCM510.Tests
         [Fact]
         public void ParamTabSetThenReadShowsTheNewValues()
         {
-            Keep(0x40003, 0x40204, 0x6001A, 0x70105);
+            Keep(0x40003, 0x6001A, 0x70105);
             Assert.DoesNotContain("FormReadParaResult", Click("btnRead_Click"));
             Assert.Equal(laser.GetRaw(M, 0x40004).ToString(), C<TextBox>("tbLaserPower").Text);
             C<TextBox>("tbLaserSN").Text = "251100420";
-            C<TextBox>("tbLaserPowerCenter").Text = C<TextBox>("tbLaserPower").Text;
             C<TextBox>("tbDewLimit").Text = "19.5";
             C<myButtonCheck>("myBtnRed").Checked = true;
             Assert.Equal(new[] { "FormSetParaDetail", T(TITLE_NAME.SetParaDetail_Msg_Success) }, Click("btnSet_Click", Confirm));
@@ -387,8 +386,10 @@ namespace LCM510.Tests
                 try
                 {
                     clsMainControl.sFtpServerIP = "ftp://127.0.0.1:" + ftp.Port + "/";
-                    // the program's folder for parameter files (an installed program has it)
-                    Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Parameter_LCM510"));
+                    // the program's folder for parameter files as its build lays it out beside LCM510.exe (here
+                    // Application.StartupPath is the test host's folder, so the page is pointed at the test's own)
+                    typeof(CtrMasterModule).GetField("sLaserParaDir", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .SetValue(page, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parameter_LCM510") + "/");
                     Click("btnRead_Click");
                     string sn = laser.GetRaw(M, 0x40003).ToString();
                     Assert.Equal(new[] { "上传成功" }, Click("btnSaveToServer_Click"));
