@@ -610,9 +610,9 @@ namespace LCM510
         {
             string strCommBuf = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x3F, null, 0);
 
-            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strCommBuf));
-
             clsMainControl.bRecReadLaserModel = false;
+
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(strCommBuf));
 
             for (int i = 0; i < 100; i++)
             {
