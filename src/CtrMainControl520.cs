@@ -1051,6 +1051,15 @@ namespace LCM510//LCM510
             {
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(this.tbControlFrequency.Text);
                 clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(this.tbControlPulseWidth.Text);
+                if (btnADModule.Checked)
+                {
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(62, 134));
+                }
+                else
+                {
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'));
+                }
+                clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionPara.Checked;
             }
 
             catch
