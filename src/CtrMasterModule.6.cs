@@ -541,9 +541,14 @@ namespace LCM510
             byte[] commBufPwm = new byte[4];
             byte[] commBufEmi = new byte[4];
 
-            // Convert.ToUInt32 throws OverflowException for a negative total, such as a minus sign
-            // typed into any field, and this method does not catch it. A total above int.MaxValue
-            // wraps during the unchecked multiply above before it reaches this call.
+            // A negative total, such as one from a minus sign typed into a field, is refused here,
+            // since Convert.ToUInt32 would throw for it. A total above int.MaxValue wraps during
+            // the unchecked multiply above before it reaches this check.
+            if (iPowerSecondsTime < 0 || iEmissionSecondsTime < 0)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_InvalidTime));
+                return;
+            }
             commBufPwm = BitConverter.GetBytes(Convert.ToUInt32(iPowerSecondsTime));
             commBufEmi = BitConverter.GetBytes(Convert.ToUInt32(iEmissionSecondsTime));
 
