@@ -563,6 +563,7 @@ namespace LCM510
             clsMainControl.InitReadAllPara();
             clsMainControl.ReadPara();
 
+            bool bSaved = false;
             for (int i = 0; i < 12; i++)
             {
                 if (clsMainControl.CheckReadParaResult() == true)
@@ -598,12 +599,18 @@ namespace LCM510
                         frmReadParaResult.ShowDialog();
                         return;
                     }
+                    bSaved = true;
                     break;
                 }
                 else
                 {
                     Thread.Sleep(100);
                 }
+            }
+            if (!bSaved)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_ReadFailure));//读取失败
+                return;
             }
             //保存成功后，开始上传至FTP服务器
             try
