@@ -185,7 +185,7 @@ namespace LCM510
             try
             {
                 Stream stream = null;
-                string downfile = clsMainControl.sFtpServerIP + clsMainControl.sConfigFileDir + paraConfig.configFileName;
+                string downfile = clsMainControl.sFtpServerIP + paraConfig.configFileDir + paraConfig.configFileName;
                 FtpWebRequest req = (FtpWebRequest)WebRequest.Create(downfile);
                 req.Method = WebRequestMethods.Ftp.DownloadFile;
                 req.Credentials = credentials;
@@ -608,7 +608,7 @@ namespace LCM510
                         case 4:
                             // Needs more than 30 in-band readings in a row, at least 31 passes
                             // with a 100 ms sleep each, so over 3 s. Any out-of-band reading
-                            // clears the count. The count is cleared when a run starts, not when
+                            // clears the count. The count is cleared when a run starts and when
                             // moving to the next point.
                             if (iPowerSteadyCount > 30)
                             {
@@ -642,6 +642,7 @@ namespace LCM510
                             else
                             {
                                 iCalPowerIndex++;
+                                iPowerSteadyCount = 0;
                                 // Each point's correction starts from its nominal current percent,
                                 // e.g. 40 at index 4, and then moves in 0.1 steps.
                                 dPowerCorrectionCurrentPAValue = 10 * iCalPowerIndex;
