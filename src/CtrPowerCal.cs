@@ -142,8 +142,12 @@ namespace LCM510
                 }
             }
 
+            Bitmap oldBmp = bmp;
             bmp = new Bitmap(bmpWidth, bmpHeight);
             g_Bmp = Graphics.FromImage(bmp);
+            Font font = new Font("宋体", 9);
+            Pen redPen = new Pen(Color.FromArgb(255, 0, 0), 2);
+            Pen bluePen = new Pen(Color.FromArgb(0, 0, 255), 2);
 
             // Guards the division in the plot when iMaxPower is 0 and both bounds would be 0.
             if (fMinValue == fMaxValue)
@@ -154,31 +158,31 @@ namespace LCM510
             // Labels sit on the 10 horizontal grid lines. The plot spans bmpHeight - 40 = 334 px,
             // so the lines fall 33 or 34 px apart after integer division. Each label is shifted up
             // 5 px to sit on its line.
-            g_Bmp.DrawString(fMinValue.ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 0 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 1 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 1 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 2 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 2 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 3 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 3 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 4 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 4 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 5 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 5 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 6 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 6 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 7 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 7 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 8 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 8 / 10 - 5));
-            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 9 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 9 / 10 - 5));
-            g_Bmp.DrawString((fMaxValue).ToString(), new Font("宋体", 9), Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 10 / 10 - 5));
+            g_Bmp.DrawString(fMinValue.ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 0 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 1 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 1 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 2 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 2 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 3 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 3 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 4 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 4 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 5 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 5 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 6 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 6 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 7 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 7 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 8 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 8 / 10 - 5));
+            g_Bmp.DrawString((fMinValue + (fMaxValue - fMinValue) * 9 / 10).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 9 / 10 - 5));
+            g_Bmp.DrawString((fMaxValue).ToString(), font, Brushes.Black, new Point(0, bmpHeight - 20 - (bmpHeight - 40) * 10 / 10 - 5));
 
             // Time labels are in ms, 0 to 10000 in steps of 1000, across the 943 px plot width
             // (bmpWidth - 55). All labels except the first are shifted left 23 px.
-            g_Bmp.DrawString((iMaxTime * 0 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 0 / 10, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 1 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 1 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 2 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 2 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 3 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 3 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 4 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 4 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 5 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 5 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 6 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 6 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 7 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 7 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 8 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 8 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 9 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 9 / 10 - 23, bmpHeight - 18));
-            g_Bmp.DrawString((iMaxTime * 10 / 10).ToString(), new Font("宋体", 9), Brushes.Black, new Point(35 + (bmpWidth - 55) * 10 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 0 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 0 / 10, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 1 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 1 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 2 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 2 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 3 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 3 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 4 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 4 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 5 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 5 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 6 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 6 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 7 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 7 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 8 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 8 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 9 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 9 / 10 - 23, bmpHeight - 18));
+            g_Bmp.DrawString((iMaxTime * 10 / 10).ToString(), font, Brushes.Black, new Point(35 + (bmpWidth - 55) * 10 / 10 - 23, bmpHeight - 18));
             //位图线
             g_Bmp.DrawLine(Pens.Black, new Point(35, bmpHeight - 20), new Point(bmpWidth - 20, bmpHeight - 20));
             g_Bmp.DrawLine(Pens.Black, new Point(35, 20), new Point(bmpWidth - 20, 20));
@@ -225,7 +229,7 @@ namespace LCM510
                     // as old samples drop out. A sample 5000 ms after the oldest lands at 35 + 943
                     // × 0.5 = 506.5. Y for a reading of 1000 with a top of 1500 is 354 - 334 ×
                     // 1000/1500 ≈ 131.3.
-                    g_Bmp.DrawLine(new Pen(Color.FromArgb(255, 0, 0), 2),
+                    g_Bmp.DrawLine(redPen,
                         (float)(ilocationLeft + (bmpWidth - ilocationLeft - ilocationRight - ilineXLocationRight) * ((powerList[i].dtRecTime - powerList[0].dtRecTime).TotalMilliseconds) / iMaxTime),
                         (float)(bmpHeight - ilocationDown - (bmpHeight - ilocationUp - ilocationDown - ilineYLocationUp) * ((powerList[i].iRecPower - fMinValue) / (fMaxValue - fMinValue))),
                         (float)(ilocationLeft + (bmpWidth - ilocationLeft - ilocationRight - ilineXLocationRight) * ((powerList[i + 1].dtRecTime - powerList[0].dtRecTime).TotalMilliseconds) / iMaxTime),
@@ -233,7 +237,7 @@ namespace LCM510
 
                     // Blue is the set power, plotted with the same scaling as the red measured
                     // curve above.
-                    g_Bmp.DrawLine(new Pen(Color.FromArgb(0, 0, 255), 2),
+                    g_Bmp.DrawLine(bluePen,
                         (float)(ilocationLeft + (bmpWidth - ilocationLeft - ilocationRight - ilineXLocationRight) * ((powerList[i].dtRecTime - powerList[0].dtRecTime).TotalMilliseconds) / iMaxTime),
                         (float)(bmpHeight - ilocationDown - (bmpHeight - ilocationUp - ilocationDown - ilineYLocationUp) * ((powerList[i].iSetPower - fMinValue) / (fMaxValue - fMinValue))),
                         (float)(ilocationLeft + (bmpWidth - ilocationLeft - ilocationRight - ilineXLocationRight) * ((powerList[i + 1].dtRecTime - powerList[0].dtRecTime).TotalMilliseconds) / iMaxTime),
@@ -248,6 +252,15 @@ namespace LCM510
             g_Bmp.DrawImage(bmp, 0, 0);
 
             m_pic_tempCruve.BackgroundImage = bmp;
+
+            font.Dispose();
+            redPen.Dispose();
+            bluePen.Dispose();
+            g_Bmp.Dispose();
+            if (oldBmp != null)
+            {
+                oldBmp.Dispose();
+            }
         }
 
         private void CtrPowerCal_Load(object sender, EventArgs e)
