@@ -27,7 +27,7 @@ namespace LCM510
             label18.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_State);
             // Row headers built from bit names so they match the lamps: bit 0 of 458881 here, bit
             // 5 on label14.
-            label11.Text = clsMainControl.GetBitParaName(458881, 58, 0);
+            label11.Text = clsMainControl.GetBitParaName(458881, 54, 0);
               label13.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_ThermostatClose);
               label14.Text = clsMainControl.GetBitParaName(458881, 54, 5);
 
