@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Threading;
 using System.Net.Sockets;
 using System.Management;
+using System.Globalization;
 
 namespace LCM510
 {
@@ -374,9 +375,9 @@ namespace LCM510
                         break;
                     case 0x06:
                         float value6 = 0;
-                        // float.TryParse follows the current culture. The text is only normalised
-                        // by replacing a comma with a dot.
-                        if (!float.TryParse(tb.Text.Replace(',', '.'), out value6))
+                        // The text is normalised by replacing a comma with a dot and is parsed
+                        // with the invariant culture.
+                        if (!float.TryParse(tb.Text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value6))
                         {
                             tb.ForeColor = Color.Red;
                             bSetParaCondition = false;
@@ -1047,8 +1048,16 @@ namespace LCM510
 
                             // The eight characters after '*' are trimmed, have a comma turned into
                             // a dot, and are rounded to a whole number. For example, "1234.6" is
-                            // shown as "1235". Text that cannot be converted throws here.
-                            sPowerMeterValue = Convert.ToDouble(receiveString.Substring(1).Trim().Replace(',', '.')).ToString("f0");
+                            // shown as "1235". Text that cannot be converted is shown as "-".
+                            double dPowerTemp;
+                            if (double.TryParse(receiveString.Substring(1).Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPowerTemp))
+                            {
+                                sPowerMeterValue = dPowerTemp.ToString("f0");
+                            }
+                            else
+                            {
+                                sPowerMeterValue = "-";
+                            }
 
                             // Clearing the buffer means each poll reads only the reply to its own
                             // query.
@@ -1079,7 +1088,7 @@ namespace LCM510
                         if (spMeter != null && spMeter.isPortOpen) { spMeter.Close(); }
                         sPowerMeterValue = "-";
                         //检查COM口是否可用
-                        List<string> comTemp = AutoGetCOM();
+                        List<string> comTemp = AutoGetCOM() ?? new List<string>();
                         for (int i = 0; i < comTemp.Count(); i++)
                         {
                             // Every candidate port is probed at 9600 baud, 8 data bits, no parity,
