@@ -1037,6 +1037,11 @@ namespace LCM510
             {
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
                 clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'));
+                if (btnADModule.Checked)
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(0x3E, 0x86).Replace(',', '.'));
+                else
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.bSaveEmissionPara = this.cbxSaveEmissionPara.Checked;
             }
             catch
             {
