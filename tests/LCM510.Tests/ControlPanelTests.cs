@@ -147,6 +147,15 @@ namespace LCM510.Tests
             Assert.Equal(new[] { "37.5", "2000", "0.25", "750" }, new[] { percent.Text, freq.Text, width.Text, watt.Text });
             Assert.Equal(375, Get<DevComponents.DotNetBar.Controls.Slider>(page, "sliderPower").Value);
             Assert.Equal(Get<Panel>(page, "pPowerPercentMax").Width * 375 / 1000, Get<Panel>(page, "pPowerPercentValue").Width);
+
+            // Set frequency sends the power box's current with the new rate, not the current set before
+            percent.Text = "45";
+            freq.Text = "1500";
+            using (new Dialogs())
+            {
+                TestApp.Click(page, "btnSetFreqPara_Click");
+            }
+            Assert.Equal(new object[] { 45f, 1500 }, new object[] { laser.Current, laser.Rate });
         }
 
         [Fact]
@@ -242,6 +251,15 @@ namespace LCM510.Tests
         public void Cs520RingChannelAndEmission()
         {
             CtrMainControl520 page = Page<CtrMainControl520>("520");
+            Get<TextBox>(page, "tbControlPowerPercent").Text = "55";
+            Get<TextBox>(page, "tbControlFrequency").Text = "1500";
+            Get<TextBox>(page, "tbControlPulseWidth").Text = "1";
+            using (new Dialogs())
+            {
+                TestApp.Click(page, "btnSetFreqPara_Click");
+            }
+            Assert.Equal(new object[] { 55f, 1500 }, new object[] { laser.Current, laser.Rate });
+
             TextBox percent = Get<TextBox>(page, "tbControlPowerPercentRing"), freq = Get<TextBox>(page, "tbControlFrequencyRing"),
                 width = Get<TextBox>(page, "tbControlPulseWidthRing");
             percent.Text = "60";

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace LCM510.Tests
@@ -183,6 +186,26 @@ namespace LCM510.Tests
             clsMainControl.SetBitPara(true, 99, 0x70005, 1);
             Assert.False(clsMainControl.bSetParaCondition);
             clsMainControl.setParaList.Clear();
+        }
+
+        [Fact]
+        public void TextBoxFloatIsTakenAlikeWhereTheCultureWritesADecimalComma()
+        {
+            SetReading(62, 0x60208, 0, 0, 0, 0);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                clsMainControl.bSetParaCondition = true;
+                clsMainControl.setParaList.Clear();
+                clsMainControl.SetTextBoxPara(new TextBox { Text = "12,5" }, 62, 0x60208);
+                Assert.Equal(BitConverter.GetBytes(12.5f).Reverse(), clsMainControl.setParaList.Single().Skip(4));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                clsMainControl.setParaList.Clear();
+            }
         }
 
         [Fact]

@@ -244,6 +244,8 @@ namespace LCM510.Tests
                 Assert.Equal(new[] { T(TITLE_NAME.MasterModule_Msg_SetSuccess) }, Click("btnSetLaserUseTime_Click"));
                 Assert.InRange(laser.GetRaw(M, 0x400A3), 3723u, 3725u);
                 Assert.InRange(laser.GetRaw(M, 0x400A4), 60u, 62u);
+                C<TextBox>("tbPowerOnHours").Text = "-1";
+                Assert.Equal(new[] { T(TITLE_NAME.MasterModule_Msg_InvalidTime) }, Click("btnSetLaserUseTime_Click"));
                 Assert.Equal(new[] { T(TITLE_NAME.MasterModule_Msg_ClearSuccess) }, Click("btnResetLaserUseTime_Click"));
                 Assert.InRange(laser.GetRaw(M, 0x400A3), 0u, 2u);
 
@@ -403,9 +405,14 @@ namespace LCM510.Tests
 
                     C<TextBox>("tbPartNumber").Text = "NO-SUCH-PART";
                     Assert.Equal(new[] { "导入失败，参数配置表中未找到对应的配置参数" }, Click("btnLoadFromServer_Click"));
+
+                    // a read that does not finish uploads nothing, not the file saved before
+                    laser.Answering = false;
+                    Assert.Equal(new[] { T(TITLE_NAME.MasterModule_Msg_ReadFailure) }, Click("btnSaveToServer_Click"));
                 }
                 finally
                 {
+                    laser.Answering = true;
                     clsMainControl.sFtpServerIP = serverIP;
                 }
             }
