@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -543,13 +544,13 @@ namespace LCM510
                 // percent box. Any parse failure shows the invalid-parameter box before anything
                 // is sent.
                 if (btnADModule.Checked)
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(0x3E, 0x86).Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(0x3E, 0x86).Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 // The frequency must be a whole number. Convert.ToInt32 rejects "20.5", which
                 // lands in the catch, and nothing is sent.
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = this.cbxSaveEmissionPara.Checked;
             }
             catch
@@ -579,9 +580,9 @@ namespace LCM510
             double d_freq = 0, d_dutycircle = 0, d_plusewidth = 0;
             bool retResult_freq, retResult_dutyCycle, retResult_pluseWidth;
 
-            retResult_freq = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out d_freq);
-            retResult_dutyCycle = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out d_dutycircle);
-            retResult_pluseWidth = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out d_plusewidth);
+            retResult_freq = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_freq);
+            retResult_dutyCycle = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_dutycircle);
+            retResult_pluseWidth = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_plusewidth);
             if (retResult_freq && retResult_pluseWidth)
             {
                 // The duty box is left alone while the user is in the duty or frequency box. This
@@ -605,9 +606,9 @@ namespace LCM510
             double d_freq = 0, d_dutycircle = 0, d_plusewidth = 0;
             bool retResult_freq, retResult_dutyCycle, retResult_pluseWidth;
 
-            retResult_freq = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out d_freq);
-            retResult_dutyCycle = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out d_dutycircle);
-            retResult_pluseWidth = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out d_plusewidth);
+            retResult_freq = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_freq);
+            retResult_dutyCycle = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_dutycircle);
+            retResult_pluseWidth = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_plusewidth);
             // The inverse: width = 1000 × duty / (100 × freq). Example: duty 10 and freq 200 give
             // 0.500. A zero frequency is skipped because the division would give infinity.
             if (retResult_freq && retResult_dutyCycle && (d_freq != 0))
@@ -629,9 +630,9 @@ namespace LCM510
             double d_freq = 0, d_dutycircle = 0, d_plusewidth = 0;
             bool retResult_freq, retResult_dutyCycle, retResult_pluseWidth;
 
-            retResult_freq = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out d_freq);
-            retResult_dutyCycle = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out d_dutycircle);
-            retResult_pluseWidth = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out d_plusewidth);
+            retResult_freq = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_freq);
+            retResult_dutyCycle = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_dutycircle);
+            retResult_pluseWidth = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d_plusewidth);
 
             // This handler has no focus check, so any frequency change rewrites the pulse width
             // from the duty. The width change then fires the width handler, which recomputes duty
@@ -867,8 +868,8 @@ namespace LCM510
             try
             {
                 // Both values are parsed before either is sent, so one bad box sends nothing.
-                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(tbSlowDownTime.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(tbSlowUpTime.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(tbSlowDownTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(tbSlowUpTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -1036,11 +1037,11 @@ namespace LCM510
             try
             {
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 if (btnADModule.Checked)
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(0x3E, 0x86).Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(clsMainControl.GetParaValue(0x3E, 0x86).Replace(',', '.'), CultureInfo.InvariantCulture);
                 else
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = this.cbxSaveEmissionPara.Checked;
             }
             catch
@@ -1283,7 +1284,7 @@ namespace LCM510
             if (lblTitlePowerPercent.Checked && tbControlPowerPercent.Focused)
             {
                 float percentValue;
-                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), out percentValue)) return;
+                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out percentValue)) return;
                 if (percentValue < 0 || percentValue > 100) return;
                 // The slider value is a truncated tenth of a percent: 37.55 gives 375.
                 sliderPower.Value = (int)(percentValue * 10);

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -550,14 +551,14 @@ namespace LCM510//LCM510
                 }
                 else
                 {
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
 
                 // The frequency goes through Convert.ToInt32, so any text with a fractional part,
                 // such as "1.5", throws. The catch then shows Main_Msg_ParaInvalid and nothing is
                 // sent. The pulse width may have a fractional part.
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(this.tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(this.tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = (float)Convert.ToDouble(this.tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionPara.Checked;
             }
 
@@ -592,9 +593,9 @@ namespace LCM510//LCM510
             bool bDutyTextValidiy = false;
             bool bPusleWidthTextValidiy = false;
 
-            bFreqTextValidity = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dDutyValue);
-            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqTextValidity = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dDutyValue);
+            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPulseWidthValue);
 
             if (bFreqTextValidity && bPusleWidthTextValidiy)
             {
@@ -621,9 +622,9 @@ namespace LCM510//LCM510
             bool bDutyTextValidiy = false;
             bool bPusleWidthTextValidiy = false;
 
-            bFreqTextValidity = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dDutyValue);
-            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqTextValidity = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dDutyValue);
+            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPulseWidthValue);
 
             if (bFreqTextValidity && bDutyTextValidiy && (dFreqValue != 0))
             {
@@ -650,9 +651,9 @@ namespace LCM510//LCM510
             bool bDutyTextValidiy = false;
             bool bPusleWidthTextValidiy = false;
 
-            bFreqTextValidity = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dDutyValue);
-            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqTextValidity = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dDutyValue);
+            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPulseWidthValue);
 
             if (bFreqTextValidity && bDutyTextValidiy && (dFreqValue != 0))
             {
@@ -867,8 +868,8 @@ namespace LCM510//LCM510
         {
             try
             {
-                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(this.tbSlowDownTime.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(this.tbSlowUpTime.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(this.tbSlowDownTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                clsMainControl.SendShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(this.tbSlowUpTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -1057,7 +1058,7 @@ namespace LCM510//LCM510
                 }
                 else
                 {
-                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionPara.Checked;
             }
@@ -1329,7 +1330,7 @@ namespace LCM510//LCM510
                 if (tbControlPowerPercent.Focused)
                 {
                     float fValue = 0;
-                    if (!float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), out fValue))
+                    if (!float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out fValue))
                     {
                         return;
                     }
@@ -1360,7 +1361,7 @@ namespace LCM510//LCM510
                 {
                     float fValue = 0;
                     float fPercent = 0;
-                    if (!float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), out fValue))
+                    if (!float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out fValue))
                     {
                         return;
                     }
@@ -1491,11 +1492,11 @@ namespace LCM510//LCM510
                 }
                 else
                 {
-                    clsMainControl.SendShortMsgPara.fCurrentRing = (float)Convert.ToDouble(this.tbControlPowerPercentRing.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrentRing = (float)Convert.ToDouble(this.tbControlPowerPercentRing.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
 
                 clsMainControl.SendShortMsgPara.iRateRing = Convert.ToInt32(this.tbControlFrequencyRing.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidthRing = (float)Convert.ToDouble(this.tbControlPulseWidthRing.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidthRing = (float)Convert.ToDouble(this.tbControlPulseWidthRing.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionParaRing.Checked;
             }
 
@@ -1528,9 +1529,9 @@ namespace LCM510//LCM510
             bool bDutyTextValidiy = false;
             bool bPusleWidthTextValidiy = false;
 
-            bFreqTextValidity = double.TryParse(this.tbControlFrequencyRing.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), out dDutyValue);
-            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqTextValidity = double.TryParse(this.tbControlFrequencyRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dDutyValue);
+            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPulseWidthValue);
 
             if (bFreqTextValidity && bDutyTextValidiy && (dFreqValue != 0))
             {
@@ -1550,9 +1551,9 @@ namespace LCM510//LCM510
             bool bDutyTextValidiy = false;
             bool bPusleWidthTextValidiy = false;
 
-            bFreqTextValidity = double.TryParse(this.tbControlFrequencyRing.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), out dDutyValue);
-            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqTextValidity = double.TryParse(this.tbControlFrequencyRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dDutyValue);
+            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPulseWidthValue);
 
             if (bFreqTextValidity && bDutyTextValidiy && (dFreqValue != 0))
             {
@@ -1575,9 +1576,9 @@ namespace LCM510//LCM510
             bool bDutyTextValidiy = false;
             bool bPusleWidthTextValidiy = false;
 
-            bFreqTextValidity = double.TryParse(this.tbControlFrequencyRing.Text.Trim().Replace(',', '.'), out dFreqValue);
-            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), out dDutyValue);
-            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), out dPulseWidthValue);
+            bFreqTextValidity = double.TryParse(this.tbControlFrequencyRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dFreqValue);
+            bDutyTextValidiy = double.TryParse(this.tbControlDutyCycleRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dDutyValue);
+            bPusleWidthTextValidiy = double.TryParse(this.tbControlPulseWidthRing.Text.Trim().Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dPulseWidthValue);
 
 
             if (bFreqTextValidity && bPusleWidthTextValidiy)
@@ -1599,7 +1600,7 @@ namespace LCM510//LCM510
                 if (tbControlPowerPercentRing.Focused)
                 {
                     float fValue = 0;
-                    if (!float.TryParse(this.tbControlPowerPercentRing.Text.Replace(',', '.'), out fValue))
+                    if (!float.TryParse(this.tbControlPowerPercentRing.Text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out fValue))
                     {
                         return;
                     }
@@ -1631,7 +1632,7 @@ namespace LCM510//LCM510
                 {
                     float fValue = 0;
                     float fPercent = 0;
-                    if (!float.TryParse(this.tbControlPowerValueRing.Text.Replace(',', '.'), out fValue))
+                    if (!float.TryParse(this.tbControlPowerValueRing.Text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out fValue))
                     {
                         return;
                     }
