@@ -307,7 +307,8 @@ namespace LCM510
                             }
 
                             // The three modes are saved here, before steps 1 to 3 change them, so
-                            // that steps 8 to 10 can put them back afterwards.
+                            // that steps 8 to 10, or RestoreSavedModes after an early end, can put
+                            // them back afterwards.
                             bTempADMode = clsMainControl.GetBitState(458881, 62, 4, false, true);
                             bTempExternalControlEnable = clsMainControl.GetBitState(458881, 62, 18, false, true);
                             bTempExternalControlEmission = clsMainControl.GetBitState(458881, 62, 16, false, true);
@@ -435,10 +436,11 @@ namespace LCM510
                                 bPowerCalSuccess = false;
                                 sPowerCalAlarmMsg = "功率偏离值大于20%";
                                 // Emission has been on since step 5, so this abort, like every
-                                // later one, also sends the stop command.
+                                // later one, also sends the stop command and restores the modes.
                                 clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
                                 clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
                                 clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                                RestoreSavedModes();
                                 break;
                             }
 
@@ -469,6 +471,7 @@ namespace LCM510
                                     clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
                                     clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
                                     clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                                    RestoreSavedModes();
                                     break;
                                 }
 
@@ -514,6 +517,7 @@ namespace LCM510
                                         clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
                                         clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
                                         clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                                        RestoreSavedModes();
                                         break;
                                     }
                                 }
@@ -569,6 +573,7 @@ namespace LCM510
                                             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
                                             clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
                                             clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                                            RestoreSavedModes();
                                             break;
                                         }
                                     }
@@ -743,7 +748,36 @@ namespace LCM510
             // Blocks the UI thread for up to about 1 s while waiting for the reply. With 0 no
             // success box appears, but a failure or timeout still shows one.
             CheckShortMsgResult(0);
+            // From step 1 on, steps 1 to 3 may have changed the modes saved in step 0.
+            if (iStepPowerCal > 0)
+            {
+                RestoreSavedModes();
+            }
             iStepPowerCal = 0;
+        }
+
+        /// <summary>
+        /// 恢复测试前的AD模式、外部出光模式和外部使能模式
+        /// </summary>
+        // A run that ends early skips steps 8 to 10, so each mode that differs from its saved
+        // value gets its command here, in their order, once and 100 ms apart.
+        private void RestoreSavedModes()
+        {
+            int[] bits = { 4, 16, 18 };
+            bool[] saved = { bTempADMode, bTempExternalControlEmission, bTempExternalControlEnable };
+            SHORT_MSG_TYPE[] onCommands = { SHORT_MSG_TYPE.EEC, SHORT_MSG_TYPE.EGM, SHORT_MSG_TYPE.ELE };
+            SHORT_MSG_TYPE[] offCommands = { SHORT_MSG_TYPE.DEC, SHORT_MSG_TYPE.DGM, SHORT_MSG_TYPE.DLE };
+            for (int i = 0; i < bits.Length; i++)
+            {
+                if (saved[i] != clsMainControl.GetBitState(458881, 62, bits[i], false, true))
+                {
+                    SHORT_MSG_TYPE command = saved[i] ? onCommands[i] : offCommands[i];
+                    clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
+                    clsMainControl.ShortMsgType = command;
+                    clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(command));
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using LaserStandIn;
@@ -224,10 +225,33 @@ namespace LCM510.Tests
                 Assert.InRange(laser.GetFloat(62, 0x6011D), 0.9999f, 1.01f);
                 Assert.False(laser.GetBit(62, 0x70081, 15));
                 Assert.NotNull(Ctl<PictureBox>(page, "m_pic_tempCruve").BackgroundImage);
+
+                // AD, external emission and external enable on: a run that ends early puts them back.
+                foreach (string end in new[] { "功率偏离值大于20%", "已手动结束校准" })
+                {
+                    laser.SetFloat(62, 0x6011D, end == "已手动结束校准" ? 0.996f : 0.5f);
+                    foreach (int bit in new[] { 4, 16, 18 })
+                        laser.SetBit(62, 0x70081, bit, true);
+                    Assert.True(TestApp.WaitFor(() => new[] { 4, 16, 18 }.All(bit => clsMainControl.GetBitState(0x70081, 62, bit, false, true)), 3000));
+                    using (Dialogs d = new Dialogs(f => f is FormPowerCalAlarm && Dialogs.Press(f, "btnYes")))
+                    {
+                        TestApp.Click(page, "btnStart_Click");
+                        if (end == "已手动结束校准")
+                        {
+                            Assert.True(TestApp.WaitFor(() => laser.GetBit(62, 0x70081, 15), 10000));
+                            TestApp.Click(page, "btnStop_Click");
+                        }
+                        Assert.True(TestApp.WaitFor(() => d.Seen.Exists(s => s.EndsWith(end)), 15000));
+                    }
+                    Assert.True(TestApp.WaitFor(() => laser.GetBit(62, 0x70081, 4) && laser.GetBit(62, 0x70081, 16) && laser.GetBit(62, 0x70081, 18), 3000), end);
+                    Assert.False(laser.GetBit(62, 0x70081, 15));
+                }
             }
             finally
             {
                 laser.SetFloat(62, 0x6011D, coefficient);
+                foreach (int bit in new[] { 4, 16, 18 })
+                    laser.SetBit(62, 0x70081, bit, false);
             }
         }
 
